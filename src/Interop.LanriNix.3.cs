@@ -146,6 +146,28 @@ namespace LanriNix
         public virtual extern void SfxAddRegistryKey([MarshalAs(UnmanagedType.BStr), In] string sKey, [In, MarshalAs(UnmanagedType.BStr)] string sValueName, [MarshalAs(UnmanagedType.Struct), In] object vaValue);
         [DispId(3108), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern xcdError GetZipContentsEx([In, Out, MarshalAs(UnmanagedType.Struct)] ref object xContents, [In] xcdContentsFormat xFormat);
+        public virtual extern event _IXceedZipEvents_ListingFileEventHandler ListingFile;
+        public virtual extern event _IXceedZipEvents_PreviewingFileEventHandler PreviewingFile;
+        public virtual extern event _IXceedZipEvents_InsertDiskEventHandler InsertDisk;
+        public virtual extern event _IXceedZipEvents_ZipPreprocessingFileEventHandler ZipPreprocessingFile;
+        public virtual extern event _IXceedZipEvents_UnzipPreprocessingFileEventHandler UnzipPreprocessingFile;
+        public virtual extern event _IXceedZipEvents_SkippingFileEventHandler SkippingFile;
+        public virtual extern event _IXceedZipEvents_RemovingFileEventHandler RemovingFile;
+        public virtual extern event _IXceedZipEvents_TestingFileEventHandler TestingFile;
+        public virtual extern event _IXceedZipEvents_FileStatusEventHandler FileStatus;
+        public virtual extern event _IXceedZipEvents_GlobalStatusEventHandler GlobalStatus;
+        public virtual extern event _IXceedZipEvents_DiskNotEmptyEventHandler DiskNotEmpty;
+        public virtual extern event _IXceedZipEvents_ProcessCompletedEventHandler ProcessCompleted;
+        public virtual extern event _IXceedZipEvents_ZipCommentEventHandler ZipComment;
+        public virtual extern event _IXceedZipEvents_QueryMemoryFileEventHandler QueryMemoryFile;
+        public virtual extern event _IXceedZipEvents_ZippingMemoryFileEventHandler ZippingMemoryFile;
+        public virtual extern event _IXceedZipEvents_UnzippingMemoryFileEventHandler UnzippingMemoryFile;
+        public virtual extern event _IXceedZipEvents_WarningEventHandler Warning;
+        public virtual extern event _IXceedZipEvents_InvalidPasswordEventHandler InvalidPassword;
+        public virtual extern event _IXceedZipEvents_ReplacingFileEventHandler ReplacingFile;
+        public virtual extern event _IXceedZipEvents_ZipContentsStatusEventHandler ZipContentsStatus;
+        public virtual extern event _IXceedZipEvents_DeletingFileEventHandler DeletingFile;
+        public virtual extern event _IXceedZipEvents_ConvertPreprocessingFileEventHandler ConvertPreprocessingFile;
     }
     [ComImport, Guid("AFA9FDF1-B99F-11D4-BFE7-0060082AE372"), ClassInterface((short)0)]
     public class XceedZipItemsClass : IXceedZipItems, XceedZipItems, System.Collections.IEnumerable

@@ -1,0 +1,497 @@
+/*
+ * The stand-in component's archive work (see XceedZipStandIn.cs): selection of files and entries,
+ * Zip, Unzip and ListZipContents, done through SharpZipLib.
+ */
+namespace LanriNix.Stubs
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.IO.Enumeration;
+    using System.Linq;
+    using ICSharpCode.SharpZipLib;
+    using ICSharpCode.SharpZipLib.Checksum;
+    using ICSharpCode.SharpZipLib.Zip;
+
+    public sealed partial class XceedZipStandIn
+    {
+        private sealed class Totals
+        {
+            public int FilesTotal, FilesProcessed, FilesSkipped;
+            public long BytesTotal, BytesProcessed, BytesSkipped, BytesOutput;
+        }
+
+        /// <summary>A file on disk that a mask of FilesToProcess selected, and why the other settings leave it out.</summary>
+        private sealed class Candidate
+        {
+            public string Path, Name;
+            public long Size;
+            public xcdFileAttributes Attributes;
+            public DateTime Modified, Accessed, Created;
+            public xcdSkippingReason Reason;
+        }
+
+        public xcdError Zip() { return Run(xcdCurrentOperation.xcoZipping, Zip); }
+        public xcdError Unzip() { return Run(xcdCurrentOperation.xcoUnzipping, Unzip); }
+        public xcdError ListZipContents() { return Run(xcdCurrentOperation.xcoListing, List); }
+
+        /// <summary>
+        /// Runs one operation: CurrentOperation tells it while its events are raised, Abort starts
+        /// cleared, and ProcessCompleted ends it with the totals and the result.
+        /// </summary>
+        private xcdError Run(xcdCurrentOperation operation, Func<Totals, xcdError> work)
+        {
+            var totals = new Totals();
+            xcdError result;
+            Abort = false;
+            CurrentOperation = operation;
+            try
+            {
+                try
+                {
+                    result = work(totals);
+                }
+                catch (SharpZipBaseException)
+                {
+                    result = xcdError.xerNotAZipFile;
+                }
+                catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+                {
+                    result = xcdError.xerFileError;
+                }
+                Raise(s => s.ProcessCompleted(totals.FilesTotal, totals.FilesProcessed, totals.FilesSkipped, (int)totals.BytesTotal, (int)totals.BytesProcessed,
+                    (int)totals.BytesSkipped, (int)totals.BytesOutput, Ratio(totals.BytesProcessed, totals.BytesOutput), result));
+            }
+            finally
+            {
+                CurrentOperation = xcdCurrentOperation.xcoIdle;
+            }
+            return result;
+        }
+
+        private static short Ratio(long size, long compressedSize)
+        {
+            return (short)(size <= 0 ? 0 : Math.Max(0, 100 - compressedSize * 100 / size));
+        }
+
+        private static short Percent(long part, long whole)
+        {
+            return (short)(whole <= 0 ? 100 : part * 100 / whole);
+        }
+
+        /// <summary>A mask with a folder part is matched against the whole name, else against its last part.</summary>
+        private static bool Matches(string mask, string name)
+        {
+            mask = mask.Replace('\\', '/');
+            string target = mask.Contains('/') ? name : name.Substring(name.LastIndexOf('/') + 1);
+            return FileSystemName.MatchesSimpleExpression(mask, target, true);
+        }
+
+        private xcdSkippingReason EntryReason(string name)
+        {
+            string[] masks = Lines(FilesToProcess);
+            if (masks.Length > 0 && !masks.Any(mask => Matches(mask, name)))
+                return xcdSkippingReason.xsrNotInFilesToProcess;
+            return Lines(FilesToExclude).Any(mask => Matches(mask, name)) ? xcdSkippingReason.xsrFilesToExclude : xcdSkippingReason.xsrNone;
+        }
+
+        /// <summary>
+        /// The files under BasePath that a mask of FilesToProcess names, each with the reason the
+        /// other settings leave it out; a mask that matches nothing raises Warning.
+        /// </summary>
+        private List<Candidate> SelectFiles()
+        {
+            string basePath = string.IsNullOrEmpty(BasePath) ? Directory.GetCurrentDirectory() : BasePath;
+            var seen = new HashSet<string>();
+            var candidates = new List<Candidate>();
+            foreach (string mask in Lines(FilesToProcess))
+            {
+                string pattern = mask.Replace('\\', Path.DirectorySeparatorChar);
+                string folder = Path.Combine(basePath, Path.GetDirectoryName(pattern) ?? "");
+                string[] files = Directory.Exists(folder)
+                    ? Directory.GetFiles(folder, Path.GetFileName(pattern), ProcessSubfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)
+                    : new string[0];
+                if (files.Length == 0)
+                    Raise(s => s.Warning(mask, xcdWarning.xwnFilespecNotMatched));
+                foreach (string file in files.Order(StringComparer.Ordinal).Where(seen.Add))
+                {
+                    var info = new FileInfo(file);
+                    string relative = Path.GetRelativePath(basePath, file).Replace(Path.DirectorySeparatorChar, '/');
+                    var candidate = new Candidate
+                    {
+                        Path = file, Name = PreservePaths ? relative : info.Name, Size = info.Length,
+                        Attributes = (xcdFileAttributes)info.Attributes, Modified = info.LastWriteTime, Accessed = info.LastAccessTime, Created = info.CreationTime
+                    };
+                    candidate.Reason = FileReason(candidate, relative);
+                    candidates.Add(candidate);
+                }
+            }
+            return candidates;
+        }
+
+        private xcdSkippingReason FileReason(Candidate file, string relative)
+        {
+            if (Lines(FilesToExclude).Any(mask => Matches(mask, relative)))
+                return xcdSkippingReason.xsrFilesToExclude;
+            if (file.Size < MinSizeToProcess)
+                return xcdSkippingReason.xsrTooSmall;
+            if (MaxSizeToProcess > 0 && file.Size > MaxSizeToProcess)
+                return xcdSkippingReason.xsrTooLarge;
+            if (file.Modified < MinDateToProcess)
+                return xcdSkippingReason.xsrTooOld;
+            if (MaxDateToProcess != default(DateTime) && file.Modified > MaxDateToProcess)
+                return xcdSkippingReason.xsrTooNew;
+            if ((file.Attributes & RequiredFileAttributes) != RequiredFileAttributes)
+                return xcdSkippingReason.xsrRequiredAttributes;
+            if ((file.Attributes & ExcludedFileAttributes) != 0)
+                return xcdSkippingReason.xsrExcludedAttributes;
+            return xcdSkippingReason.xsrNone;
+        }
+
+        /// <summary>Counts a file as processed and raises FileStatus and GlobalStatus.</summary>
+        private void Processed(Totals totals, string name, long size, long compressedSize)
+        {
+            totals.FilesProcessed++;
+            totals.BytesProcessed += size;
+            totals.BytesOutput += compressedSize;
+            Raise(s => s.FileStatus(name, (int)size, (int)compressedSize, (int)size, 100, Ratio(size, compressedSize), true));
+            RaiseGlobalStatus(totals);
+        }
+
+        private void RaiseGlobalStatus(Totals t)
+        {
+            Raise(s => s.GlobalStatus(t.FilesTotal, t.FilesProcessed, t.FilesSkipped, Percent(t.FilesProcessed + t.FilesSkipped, t.FilesTotal), (int)t.BytesTotal,
+                (int)t.BytesProcessed, (int)t.BytesSkipped, Percent(t.BytesProcessed + t.BytesSkipped, t.BytesTotal), (int)t.BytesOutput, Ratio(t.BytesProcessed, t.BytesOutput)));
+        }
+
+        private void Skipped(Totals totals, XceedZipItem item, string fileNameOnDisk, xcdSkippingReason reason)
+        {
+            totals.FilesSkipped++;
+            totals.BytesSkipped += item.Size;
+            Raise(s => s.SkippingFile(item.Filename, item.Comment, fileNameOnDisk, item.Size, item.CompressedSize, item.Attributes, item.Crc,
+                item.LastModified, item.LastAccessed, item.Created, item.Method, item.Encrypted, reason));
+        }
+
+        /// <summary>What ListingFile reports of an entry.</summary>
+        private XceedZipItem Describe(ZipEntry entry)
+        {
+            var item = new XceedZipItem
+            {
+                Filename = entry.Name, Comment = entry.Comment ?? "", Size = (int)entry.Size, CompressedSize = (int)entry.CompressedSize,
+                CompressionRatio = Ratio(entry.Size, entry.CompressedSize), Attributes = (xcdFileAttributes)(entry.ExternalFileAttributes & 0xFFFF),
+                Crc = (int)entry.Crc, LastModified = entry.DateTime, LastAccessed = entry.DateTime, Created = entry.DateTime,
+                Method = (xcdCompressionMethod)(int)entry.CompressionMethod, Encrypted = entry.IsCrypted, DiskNumber = 1, Reason = EntryReason(entry.Name)
+            };
+            item.Excluded = item.Reason != xcdSkippingReason.xsrNone;
+            NTTaggedData times = new ZipExtraData(entry.ExtraData).GetData<NTTaggedData>();
+            if (times != null)
+            {
+                item.LastModified = times.LastModificationTime.ToLocalTime();
+                item.LastAccessed = times.LastAccessTime.ToLocalTime();
+                item.Created = times.CreateTime.ToLocalTime();
+            }
+            return item;
+        }
+
+        /// <summary>Reads an entry's data and checks its CRC; null when an encrypted entry can't be read with this password.</summary>
+        private static byte[] ReadEntry(ZipFile archive, ZipEntry entry, string password)
+        {
+            archive.Password = string.IsNullOrEmpty(password) ? null : password;
+            var data = new MemoryStream();
+            try
+            {
+                using (Stream stream = archive.GetInputStream(entry))
+                    stream.CopyTo(data);
+            }
+            catch (SharpZipBaseException) when (entry.IsCrypted)
+            {
+                return null;
+            }
+            var crc = new Crc32();
+            crc.Update(data.ToArray());
+            if (crc.Value == entry.Crc)
+                return data.ToArray();
+            if (entry.IsCrypted)
+                return null;
+            throw new ZipException("CRC mismatch in " + entry.Name);
+        }
+
+        /// <summary>Writes one entry, its three dates kept in an NT extra field; returns its compressed size.</summary>
+        private static long WriteEntry(ZipOutputStream output, XceedZipItem item, byte[] data, string password)
+        {
+            var dates = new ZipExtraData();
+            dates.AddEntry(new NTTaggedData { LastModificationTime = item.LastModified, LastAccessTime = item.LastAccessed, CreateTime = item.Created });
+            var crc = new Crc32();
+            crc.Update(data);
+            var entry = new ZipEntry(item.Filename)
+            {
+                Comment = item.Comment, DateTime = item.LastModified, ExternalFileAttributes = (int)item.Attributes, IsUnicodeText = true,
+                CompressionMethod = (CompressionMethod)(int)item.Method, ExtraData = dates.GetEntryData(), Size = data.Length, Crc = crc.Value
+            };
+            output.Password = item.Encrypted && !string.IsNullOrEmpty(password) ? password : null;
+            output.PutNextEntry(entry);
+            output.Write(data, 0, data.Length);
+            output.CloseEntry();
+            return entry.CompressedSize;
+        }
+
+        /// <summary>
+        /// Writes a new archive to a file beside the target through <paramref name="write"/>, and
+        /// puts it in the target's place when that returns success; the archive comment goes
+        /// through ZipComment first.
+        /// </summary>
+        private xcdError WriteArchive(string target, string comment, Func<ZipOutputStream, xcdError> write)
+        {
+            string temporary = target + ".tmp";
+            try
+            {
+                using (var output = new ZipOutputStream(File.Create(temporary)))
+                {
+                    output.SetLevel((int)CompressionLevel);
+                    xcdError result = write(output);
+                    if (result != xcdError.xerSuccess)
+                        return result;
+                    Raise(s => s.ZipComment(ref comment));
+                    output.SetComment(comment);
+                }
+                File.Move(temporary, target, true);
+                return xcdError.xerSuccess;
+            }
+            finally
+            {
+                File.Delete(temporary);
+            }
+        }
+
+        private xcdError Zip(Totals totals)
+        {
+            List<Candidate> files = SelectFiles();
+            totals.FilesTotal = files.Count;
+            totals.BytesTotal = files.Sum(file => file.Size);
+            ZipFile existing = File.Exists(ZipFilename) ? new ZipFile(ZipFilename) : null;
+            var zipped = new List<XceedZipItem>();
+            var written = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            try
+            {
+                xcdError result = WriteArchive(ZipFilename, existing?.ZipFileComment ?? "", output =>
+                {
+                    foreach (Candidate file in files)
+                    {
+                        if (Abort)
+                            return xcdError.xerAborted;
+                        var item = new XceedZipItem
+                        {
+                            Filename = file.Name, Comment = "", Size = (int)file.Size, Attributes = file.Attributes, LastModified = file.Modified,
+                            LastAccessed = file.Accessed, Created = file.Created, Method = CompressionMethod, Encrypted = EncryptionPassword != ""
+                        };
+                        string password = EncryptionPassword, name = file.Name, comment = "";
+                        xcdFileAttributes attributes = file.Attributes;
+                        DateTime modified = file.Modified, accessed = file.Accessed, created = file.Created;
+                        xcdCompressionMethod method = CompressionMethod;
+                        bool encrypted = item.Encrypted, excluded = file.Reason != xcdSkippingReason.xsrNone, existingEntry = existing?.GetEntry(file.Name) != null;
+                        Raise(s => s.ZipPreprocessingFile(ref name, ref comment, file.Path, (int)file.Size, ref attributes, ref modified, ref accessed, ref created,
+                            ref method, ref encrypted, ref password, ref excluded, file.Reason, existingEntry));
+                        item.Filename = name;
+                        item.Comment = comment;
+                        item.Attributes = attributes;
+                        item.LastModified = modified;
+                        item.LastAccessed = accessed;
+                        item.Created = created;
+                        item.Method = method;
+                        item.Encrypted = encrypted;
+                        if (excluded)
+                        {
+                            Skipped(totals, item, file.Path, file.Reason == xcdSkippingReason.xsrNone ? xcdSkippingReason.xsrExcludedByHandler : file.Reason);
+                            continue;
+                        }
+                        long compressedSize = WriteEntry(output, item, File.ReadAllBytes(file.Path), password);
+                        Processed(totals, name, file.Size, compressedSize);
+                        written.Add(name);
+                        item.Filename = file.Path;
+                        zipped.Add(item);
+                    }
+                    for (int tag = 0; ; tag++)
+                    {
+                        if (Abort)
+                            return xcdError.xerAborted;
+                        var item = new XceedZipItem { Filename = "", Comment = "", Method = CompressionMethod, LastModified = DateTime.Now };
+                        string name = "", comment = "", password = EncryptionPassword;
+                        int userTag = tag;
+                        xcdFileAttributes attributes = xcdFileAttributes.xfaArchive;
+                        DateTime modified = item.LastModified, accessed = modified, created = modified;
+                        bool encrypted = password != "", provided = false;
+                        Raise(s => s.QueryMemoryFile(ref userTag, ref name, ref comment, ref attributes, ref modified, ref accessed, ref created, ref encrypted, ref password, ref provided));
+                        if (!provided)
+                            break;
+                        var data = new MemoryStream();
+                        for (bool endOfData = false; !endOfData;)
+                        {
+                            byte[] chunk = null;
+                            foreach (_IXceedZipEvents sink in connectionPoint.Sinks)
+                            {
+                                sink.ZippingMemoryFile(userTag, name, out object answer, ref endOfData);
+                                chunk = answer as byte[] ?? chunk;
+                            }
+                            if (chunk == null)
+                                break;
+                            data.Write(chunk, 0, chunk.Length);
+                        }
+                        item.Filename = name;
+                        item.Comment = comment;
+                        item.Attributes = attributes;
+                        item.LastModified = modified;
+                        item.LastAccessed = accessed;
+                        item.Created = created;
+                        item.Encrypted = encrypted;
+                        totals.FilesTotal++;
+                        totals.BytesTotal += data.Length;
+                        Processed(totals, name, data.Length, WriteEntry(output, item, data.ToArray(), password));
+                        written.Add(name);
+                    }
+                    if (written.Count == 0)
+                        return xcdError.xerNothingToDo;
+                    foreach (ZipEntry entry in existing?.Cast<ZipEntry>().Where(entry => !written.Contains(entry.Name)) ?? new ZipEntry[0])
+                    {
+                        byte[] data = ReadEntry(existing, entry, EncryptionPassword);
+                        if (data == null)
+                            return xcdError.xerInvalidPassword;
+                        XceedZipItem item = Describe(entry);
+                        WriteEntry(output, item, data, EncryptionPassword);
+                    }
+                    existing?.Close();
+                    return xcdError.xerSuccess;
+                });
+                if (result == xcdError.xerSuccess && DeleteZippedFiles)
+                {
+                    foreach (XceedZipItem item in zipped)
+                    {
+                        bool doNotDelete = false;
+                        Raise(s => s.DeletingFile(item.Filename, item.Size, item.Attributes, item.LastModified, item.LastAccessed, item.Created, ref doNotDelete));
+                        if (!doNotDelete)
+                            File.Delete(item.Filename);
+                    }
+                }
+                return result;
+            }
+            finally
+            {
+                existing?.Close();
+            }
+        }
+
+        /// <summary>The entries (not folders) that a mask of FilesToProcess names, or all when it is empty.</summary>
+        private List<ZipEntry> SelectEntries(ZipFile archive, Totals totals)
+        {
+            List<ZipEntry> entries = archive.Cast<ZipEntry>()
+                .Where(entry => entry.IsFile && EntryReason(entry.Name) != xcdSkippingReason.xsrNotInFilesToProcess).ToList();
+            totals.FilesTotal = entries.Count;
+            totals.BytesTotal = entries.Sum(entry => entry.Size);
+            return entries;
+        }
+
+        private xcdError Unzip(Totals totals)
+        {
+            if (!File.Exists(ZipFilename))
+                return xcdError.xerZipFileNotFound;
+            using (var archive = new ZipFile(ZipFilename))
+            {
+                foreach (ZipEntry entry in SelectEntries(archive, totals))
+                {
+                    if (Abort)
+                        return xcdError.xerAborted;
+                    XceedZipItem item = Describe(entry);
+                    string destination = Path.Combine(UnzipToFolder ?? "", PreservePaths ? entry.Name : Path.GetFileName(entry.Name));
+                    string password = EncryptionPassword;
+                    xcdFileAttributes attributes = item.Attributes;
+                    DateTime modified = item.LastModified, accessed = item.LastAccessed, created = item.Created;
+                    bool excluded = item.Excluded;
+                    xcdUnzipDestination where = xcdUnzipDestination.xudDisk;
+                    bool existing = File.Exists(destination);
+                    Raise(s => s.UnzipPreprocessingFile(item.Filename, item.Comment, ref destination, item.Size, item.CompressedSize, ref attributes, item.Crc,
+                        ref modified, ref accessed, ref created, item.Method, item.Encrypted, ref password, item.DiskNumber, ref excluded, item.Reason, existing, ref where));
+                    xcdSkippingReason reason = excluded ? (item.Excluded ? item.Reason : xcdSkippingReason.xsrExcludedByHandler)
+                        : where == xcdUnzipDestination.xudDisk ? DiskReason(item, destination, modified) : xcdSkippingReason.xsrNone;
+                    byte[] data = null;
+                    while (reason == xcdSkippingReason.xsrNone && (data = ReadEntry(archive, entry, password)) == null)
+                    {
+                        string newPassword = password;
+                        bool retry = false;
+                        Raise(s => s.InvalidPassword(item.Filename, ref newPassword, ref retry));
+                        password = newPassword;
+                        if (!retry)
+                            reason = xcdSkippingReason.xsrInvalidPassword;
+                    }
+                    if (reason != xcdSkippingReason.xsrNone)
+                    {
+                        Skipped(totals, item, destination, reason);
+                        continue;
+                    }
+                    if (where == xcdUnzipDestination.xudMemory)
+                    {
+                        object uncompressed = data;
+                        Raise(s => s.UnzippingMemoryFile(item.Filename, ref uncompressed, true));
+                    }
+                    else
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(destination)));
+                        File.WriteAllBytes(destination, data);
+                        File.SetCreationTime(destination, created);
+                        File.SetLastAccessTime(destination, accessed);
+                        File.SetLastWriteTime(destination, modified);
+                        const xcdFileAttributes kept = xcdFileAttributes.xfaReadOnly | xcdFileAttributes.xfaHidden | xcdFileAttributes.xfaSystem | xcdFileAttributes.xfaArchive;
+                        File.SetAttributes(destination, (attributes & kept) == 0 ? FileAttributes.Normal : (FileAttributes)(attributes & kept));
+                    }
+                    Processed(totals, item.Filename, item.Size, item.CompressedSize);
+                }
+            }
+            return totals.FilesProcessed == 0 ? xcdError.xerNothingToDo : xcdError.xerSuccess;
+        }
+
+        /// <summary>Why an entry bound for the disk is skipped: SkipIf* settings, or ReplacingFile declining to replace a file.</summary>
+        private xcdSkippingReason DiskReason(XceedZipItem item, string destination, DateTime modified)
+        {
+            if (!File.Exists(destination))
+                return SkipIfNotExisting ? xcdSkippingReason.xsrNotExisting : xcdSkippingReason.xsrNone;
+            var original = new FileInfo(destination);
+            if (SkipIfExisting)
+                return xcdSkippingReason.xsrExisting;
+            if (SkipIfOlderDate && modified < original.LastWriteTime)
+                return xcdSkippingReason.xsrOlderDate;
+            bool replace = true;
+            Raise(s => s.ReplacingFile(item.Filename, item.Comment, item.Size, item.Attributes, item.LastModified, item.LastAccessed, item.Created, destination,
+                (int)original.Length, (xcdFileAttributes)original.Attributes, original.LastWriteTime, original.LastAccessTime, original.CreationTime, ref replace));
+            return replace ? xcdSkippingReason.xsrNone : xcdSkippingReason.xsrExisting;
+        }
+
+        private xcdError List(Totals totals)
+        {
+            if (!File.Exists(ZipFilename))
+                return xcdError.xerZipFileNotFound;
+            using (var archive = new ZipFile(ZipFilename))
+            {
+                foreach (ZipEntry entry in archive)
+                {
+                    if (Abort)
+                        return xcdError.xerAborted;
+                    XceedZipItem i = Describe(entry);
+                    totals.FilesTotal++;
+                    totals.BytesTotal += i.Size;
+                    if (i.Excluded)
+                    {
+                        totals.FilesSkipped++;
+                        totals.BytesSkipped += i.Size;
+                    }
+                    else
+                    {
+                        totals.FilesProcessed++;
+                        totals.BytesProcessed += i.Size;
+                        totals.BytesOutput += i.CompressedSize;
+                    }
+                    Raise(s => s.ListingFile(i.Filename, i.Comment, i.Size, i.CompressedSize, i.CompressionRatio, i.Attributes, i.Crc, i.LastModified,
+                        i.LastAccessed, i.Created, i.Method, i.Encrypted, i.DiskNumber, i.Excluded, i.Reason));
+                }
+            }
+            return xcdError.xerSuccess;
+        }
+    }
+}

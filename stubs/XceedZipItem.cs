@@ -1,6 +1,7 @@
 /*
  * Part of the stand-in zip component (see XceedZipStandIn.cs): one entry of an archive, holding
- * what ListingFile reports of it.
+ * what ListingFile reports of it. Its fields are public so that an operation can hand them to a
+ * handler's ref parameters.
  */
 namespace LanriNix.Stubs
 {
@@ -8,20 +9,20 @@ namespace LanriNix.Stubs
 
     public sealed class XceedZipItem
     {
-        public string Filename { get; set; }
-        public string Comment { get; set; }
-        public int Size { get; set; }
-        public int CompressedSize { get; set; }
-        public short CompressionRatio { get; set; }
-        public xcdFileAttributes Attributes { get; set; }
-        public int Crc { get; set; }
-        public DateTime LastModified { get; set; }
-        public DateTime LastAccessed { get; set; }
-        public DateTime Created { get; set; }
-        public xcdCompressionMethod Method { get; set; }
-        public bool Encrypted { get; set; }
-        public int DiskNumber { get; set; }
-        public bool Excluded { get; set; }
-        public xcdSkippingReason Reason { get; set; }
+        public string Filename;
+        public string Comment;
+        public int Size;
+        public int CompressedSize;
+        public short CompressionRatio;
+        public xcdFileAttributes Attributes;
+        public int Crc;
+        public DateTime LastModified;
+        public DateTime LastAccessed;
+        public DateTime Created;
+        public xcdCompressionMethod Method;
+        public bool Encrypted;
+        public int DiskNumber;
+        public bool Excluded;
+        public xcdSkippingReason Reason;
     }
 }

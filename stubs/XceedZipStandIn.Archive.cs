@@ -21,16 +21,6 @@ namespace LanriNix.Stubs
             public long BytesTotal, BytesProcessed, BytesSkipped, BytesOutput;
         }
 
-        /// <summary>A file on disk that a mask of FilesToProcess selected, and why the other settings leave it out.</summary>
-        private sealed class Candidate
-        {
-            public string Path, Name;
-            public long Size;
-            public xcdFileAttributes Attributes;
-            public DateTime Modified, Accessed, Created;
-            public xcdSkippingReason Reason;
-        }
-
         public xcdError Zip() { return Run(xcdCurrentOperation.xcoZipping, Zip); }
         public xcdError Unzip() { return Run(xcdCurrentOperation.xcoUnzipping, Unzip); }
         public xcdError ListZipContents() { return Run(xcdCurrentOperation.xcoListing, List); }
@@ -96,40 +86,43 @@ namespace LanriNix.Stubs
         }
 
         /// <summary>
-        /// The files under BasePath that a mask of FilesToProcess names, each with the reason the
-        /// other settings leave it out; a mask that matches nothing raises Warning.
+        /// The files under BasePath that a mask of FilesToProcess names, by path, each described
+        /// as its entry would be, with the reason the other settings leave it out; a mask that
+        /// matches nothing raises Warning.
         /// </summary>
-        private List<Candidate> SelectFiles()
+        private List<(string Path, XceedZipItem Item)> SelectFiles()
         {
             string basePath = string.IsNullOrEmpty(BasePath) ? Directory.GetCurrentDirectory() : BasePath;
             var seen = new HashSet<string>();
-            var candidates = new List<Candidate>();
+            var files = new List<(string, XceedZipItem)>();
             foreach (string mask in Lines(FilesToProcess))
             {
                 string pattern = mask.Replace('\\', Path.DirectorySeparatorChar);
                 string folder = Path.Combine(basePath, Path.GetDirectoryName(pattern) ?? "");
-                string[] files = Directory.Exists(folder)
+                string[] found = Directory.Exists(folder)
                     ? Directory.GetFiles(folder, Path.GetFileName(pattern), ProcessSubfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)
                     : new string[0];
-                if (files.Length == 0)
+                if (found.Length == 0)
                     Raise(s => s.Warning(mask, xcdWarning.xwnFilespecNotMatched));
-                foreach (string file in files.Order(StringComparer.Ordinal).Where(seen.Add))
+                foreach (string file in found.Order(StringComparer.Ordinal).Where(seen.Add))
                 {
                     var info = new FileInfo(file);
                     string relative = Path.GetRelativePath(basePath, file).Replace(Path.DirectorySeparatorChar, '/');
-                    var candidate = new Candidate
+                    var item = new XceedZipItem
                     {
-                        Path = file, Name = PreservePaths ? relative : info.Name, Size = info.Length,
-                        Attributes = (xcdFileAttributes)info.Attributes, Modified = info.LastWriteTime, Accessed = info.LastAccessTime, Created = info.CreationTime
+                        Filename = PreservePaths ? relative : info.Name, Comment = "", Size = (int)info.Length, Attributes = (xcdFileAttributes)info.Attributes,
+                        LastModified = info.LastWriteTime, LastAccessed = info.LastAccessTime, Created = info.CreationTime,
+                        Method = CompressionMethod, Encrypted = EncryptionPassword != ""
                     };
-                    candidate.Reason = FileReason(candidate, relative);
-                    candidates.Add(candidate);
+                    item.Reason = FileReason(item, relative);
+                    item.Excluded = item.Reason != xcdSkippingReason.xsrNone;
+                    files.Add((file, item));
                 }
             }
-            return candidates;
+            return files;
         }
 
-        private xcdSkippingReason FileReason(Candidate file, string relative)
+        private xcdSkippingReason FileReason(XceedZipItem file, string relative)
         {
             if (Lines(FilesToExclude).Any(mask => Matches(mask, relative)))
                 return xcdSkippingReason.xsrFilesToExclude;
@@ -137,9 +130,9 @@ namespace LanriNix.Stubs
                 return xcdSkippingReason.xsrTooSmall;
             if (MaxSizeToProcess > 0 && file.Size > MaxSizeToProcess)
                 return xcdSkippingReason.xsrTooLarge;
-            if (file.Modified < MinDateToProcess)
+            if (file.LastModified < MinDateToProcess)
                 return xcdSkippingReason.xsrTooOld;
-            if (MaxDateToProcess != default(DateTime) && file.Modified > MaxDateToProcess)
+            if (MaxDateToProcess != default(DateTime) && file.LastModified > MaxDateToProcess)
                 return xcdSkippingReason.xsrTooNew;
             if ((file.Attributes & RequiredFileAttributes) != RequiredFileAttributes)
                 return xcdSkippingReason.xsrRequiredAttributes;
@@ -265,62 +258,49 @@ namespace LanriNix.Stubs
 
         private xcdError Zip(Totals totals)
         {
-            List<Candidate> files = SelectFiles();
+            List<(string Path, XceedZipItem Item)> files = SelectFiles();
             totals.FilesTotal = files.Count;
-            totals.BytesTotal = files.Sum(file => file.Size);
+            totals.BytesTotal = files.Sum(file => file.Item.Size);
             ZipFile existing = File.Exists(ZipFilename) ? new ZipFile(ZipFilename) : null;
-            var zipped = new List<XceedZipItem>();
+            var zipped = new List<(string Path, XceedZipItem Item)>();
             var written = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             try
             {
                 xcdError result = WriteArchive(ZipFilename, existing?.ZipFileComment ?? "", output =>
                 {
-                    foreach (Candidate file in files)
+                    foreach ((string path, XceedZipItem item) in files)
                     {
                         if (Abort)
                             return xcdError.xerAborted;
-                        var item = new XceedZipItem
+                        string password = EncryptionPassword;
+                        xcdSkippingReason reason = item.Reason;
+                        bool existingEntry = existing?.GetEntry(item.Filename) != null;
+                        Raise(s => s.ZipPreprocessingFile(ref item.Filename, ref item.Comment, path, item.Size, ref item.Attributes, ref item.LastModified,
+                            ref item.LastAccessed, ref item.Created, ref item.Method, ref item.Encrypted, ref password, ref item.Excluded, reason, existingEntry));
+                        if (item.Excluded)
                         {
-                            Filename = file.Name, Comment = "", Size = (int)file.Size, Attributes = file.Attributes, LastModified = file.Modified,
-                            LastAccessed = file.Accessed, Created = file.Created, Method = CompressionMethod, Encrypted = EncryptionPassword != ""
-                        };
-                        string password = EncryptionPassword, name = file.Name, comment = "";
-                        xcdFileAttributes attributes = file.Attributes;
-                        DateTime modified = file.Modified, accessed = file.Accessed, created = file.Created;
-                        xcdCompressionMethod method = CompressionMethod;
-                        bool encrypted = item.Encrypted, excluded = file.Reason != xcdSkippingReason.xsrNone, existingEntry = existing?.GetEntry(file.Name) != null;
-                        Raise(s => s.ZipPreprocessingFile(ref name, ref comment, file.Path, (int)file.Size, ref attributes, ref modified, ref accessed, ref created,
-                            ref method, ref encrypted, ref password, ref excluded, file.Reason, existingEntry));
-                        item.Filename = name;
-                        item.Comment = comment;
-                        item.Attributes = attributes;
-                        item.LastModified = modified;
-                        item.LastAccessed = accessed;
-                        item.Created = created;
-                        item.Method = method;
-                        item.Encrypted = encrypted;
-                        if (excluded)
-                        {
-                            Skipped(totals, item, file.Path, file.Reason == xcdSkippingReason.xsrNone ? xcdSkippingReason.xsrExcludedByHandler : file.Reason);
+                            Skipped(totals, item, path, reason == xcdSkippingReason.xsrNone ? xcdSkippingReason.xsrExcludedByHandler : reason);
                             continue;
                         }
-                        long compressedSize = WriteEntry(output, item, File.ReadAllBytes(file.Path), password);
-                        Processed(totals, name, file.Size, compressedSize);
-                        written.Add(name);
-                        item.Filename = file.Path;
-                        zipped.Add(item);
+                        Processed(totals, item.Filename, item.Size, WriteEntry(output, item, File.ReadAllBytes(path), password));
+                        written.Add(item.Filename);
+                        zipped.Add((path, item));
                     }
                     for (int tag = 0; ; tag++)
                     {
                         if (Abort)
                             return xcdError.xerAborted;
-                        var item = new XceedZipItem { Filename = "", Comment = "", Method = CompressionMethod, LastModified = DateTime.Now };
-                        string name = "", comment = "", password = EncryptionPassword;
+                        DateTime now = DateTime.Now;
+                        var item = new XceedZipItem
+                        {
+                            Filename = "", Comment = "", Attributes = xcdFileAttributes.xfaArchive, LastModified = now, LastAccessed = now, Created = now,
+                            Method = CompressionMethod, Encrypted = EncryptionPassword != ""
+                        };
+                        string password = EncryptionPassword;
                         int userTag = tag;
-                        xcdFileAttributes attributes = xcdFileAttributes.xfaArchive;
-                        DateTime modified = item.LastModified, accessed = modified, created = modified;
-                        bool encrypted = password != "", provided = false;
-                        Raise(s => s.QueryMemoryFile(ref userTag, ref name, ref comment, ref attributes, ref modified, ref accessed, ref created, ref encrypted, ref password, ref provided));
+                        bool provided = false;
+                        Raise(s => s.QueryMemoryFile(ref userTag, ref item.Filename, ref item.Comment, ref item.Attributes, ref item.LastModified,
+                            ref item.LastAccessed, ref item.Created, ref item.Encrypted, ref password, ref provided));
                         if (!provided)
                             break;
                         var data = new MemoryStream();
@@ -329,24 +309,17 @@ namespace LanriNix.Stubs
                             byte[] chunk = null;
                             foreach (_IXceedZipEvents sink in connectionPoint.Sinks)
                             {
-                                sink.ZippingMemoryFile(userTag, name, out object answer, ref endOfData);
+                                sink.ZippingMemoryFile(userTag, item.Filename, out object answer, ref endOfData);
                                 chunk = answer as byte[] ?? chunk;
                             }
                             if (chunk == null)
                                 break;
                             data.Write(chunk, 0, chunk.Length);
                         }
-                        item.Filename = name;
-                        item.Comment = comment;
-                        item.Attributes = attributes;
-                        item.LastModified = modified;
-                        item.LastAccessed = accessed;
-                        item.Created = created;
-                        item.Encrypted = encrypted;
                         totals.FilesTotal++;
                         totals.BytesTotal += data.Length;
-                        Processed(totals, name, data.Length, WriteEntry(output, item, data.ToArray(), password));
-                        written.Add(name);
+                        Processed(totals, item.Filename, data.Length, WriteEntry(output, item, data.ToArray(), password));
+                        written.Add(item.Filename);
                     }
                     if (written.Count == 0)
                         return xcdError.xerNothingToDo;
@@ -355,20 +328,19 @@ namespace LanriNix.Stubs
                         byte[] data = ReadEntry(existing, entry, EncryptionPassword);
                         if (data == null)
                             return xcdError.xerInvalidPassword;
-                        XceedZipItem item = Describe(entry);
-                        WriteEntry(output, item, data, EncryptionPassword);
+                        WriteEntry(output, Describe(entry), data, EncryptionPassword);
                     }
                     existing?.Close();
                     return xcdError.xerSuccess;
                 });
                 if (result == xcdError.xerSuccess && DeleteZippedFiles)
                 {
-                    foreach (XceedZipItem item in zipped)
+                    foreach ((string path, XceedZipItem item) in zipped)
                     {
                         bool doNotDelete = false;
-                        Raise(s => s.DeletingFile(item.Filename, item.Size, item.Attributes, item.LastModified, item.LastAccessed, item.Created, ref doNotDelete));
+                        Raise(s => s.DeletingFile(path, item.Size, item.Attributes, item.LastModified, item.LastAccessed, item.Created, ref doNotDelete));
                         if (!doNotDelete)
-                            File.Delete(item.Filename);
+                            File.Delete(path);
                     }
                 }
                 return result;
@@ -402,15 +374,14 @@ namespace LanriNix.Stubs
                     XceedZipItem item = Describe(entry);
                     string destination = Path.Combine(UnzipToFolder ?? "", PreservePaths ? entry.Name : Path.GetFileName(entry.Name));
                     string password = EncryptionPassword;
-                    xcdFileAttributes attributes = item.Attributes;
-                    DateTime modified = item.LastModified, accessed = item.LastAccessed, created = item.Created;
-                    bool excluded = item.Excluded;
+                    xcdSkippingReason reason = item.Reason;
                     xcdUnzipDestination where = xcdUnzipDestination.xudDisk;
                     bool existing = File.Exists(destination);
-                    Raise(s => s.UnzipPreprocessingFile(item.Filename, item.Comment, ref destination, item.Size, item.CompressedSize, ref attributes, item.Crc,
-                        ref modified, ref accessed, ref created, item.Method, item.Encrypted, ref password, item.DiskNumber, ref excluded, item.Reason, existing, ref where));
-                    xcdSkippingReason reason = excluded ? (item.Excluded ? item.Reason : xcdSkippingReason.xsrExcludedByHandler)
-                        : where == xcdUnzipDestination.xudDisk ? DiskReason(item, destination, modified) : xcdSkippingReason.xsrNone;
+                    Raise(s => s.UnzipPreprocessingFile(item.Filename, item.Comment, ref destination, item.Size, item.CompressedSize, ref item.Attributes, item.Crc,
+                        ref item.LastModified, ref item.LastAccessed, ref item.Created, item.Method, item.Encrypted, ref password, item.DiskNumber, ref item.Excluded,
+                        item.Reason, existing, ref where));
+                    reason = item.Excluded ? (reason == xcdSkippingReason.xsrNone ? xcdSkippingReason.xsrExcludedByHandler : reason)
+                        : where == xcdUnzipDestination.xudDisk ? DiskReason(item, destination) : xcdSkippingReason.xsrNone;
                     byte[] data = null;
                     while (reason == xcdSkippingReason.xsrNone && (data = ReadEntry(archive, entry, password)) == null)
                     {
@@ -435,11 +406,11 @@ namespace LanriNix.Stubs
                     {
                         Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(destination)));
                         File.WriteAllBytes(destination, data);
-                        File.SetCreationTime(destination, created);
-                        File.SetLastAccessTime(destination, accessed);
-                        File.SetLastWriteTime(destination, modified);
+                        File.SetCreationTime(destination, item.Created);
+                        File.SetLastAccessTime(destination, item.LastAccessed);
+                        File.SetLastWriteTime(destination, item.LastModified);
                         const xcdFileAttributes kept = xcdFileAttributes.xfaReadOnly | xcdFileAttributes.xfaHidden | xcdFileAttributes.xfaSystem | xcdFileAttributes.xfaArchive;
-                        File.SetAttributes(destination, (attributes & kept) == 0 ? FileAttributes.Normal : (FileAttributes)(attributes & kept));
+                        File.SetAttributes(destination, (item.Attributes & kept) == 0 ? FileAttributes.Normal : (FileAttributes)(item.Attributes & kept));
                     }
                     Processed(totals, item.Filename, item.Size, item.CompressedSize);
                 }
@@ -448,14 +419,14 @@ namespace LanriNix.Stubs
         }
 
         /// <summary>Why an entry bound for the disk is skipped: SkipIf* settings, or ReplacingFile declining to replace a file.</summary>
-        private xcdSkippingReason DiskReason(XceedZipItem item, string destination, DateTime modified)
+        private xcdSkippingReason DiskReason(XceedZipItem item, string destination)
         {
             if (!File.Exists(destination))
                 return SkipIfNotExisting ? xcdSkippingReason.xsrNotExisting : xcdSkippingReason.xsrNone;
             var original = new FileInfo(destination);
             if (SkipIfExisting)
                 return xcdSkippingReason.xsrExisting;
-            if (SkipIfOlderDate && modified < original.LastWriteTime)
+            if (SkipIfOlderDate && item.LastModified < original.LastWriteTime)
                 return xcdSkippingReason.xsrOlderDate;
             bool replace = true;
             Raise(s => s.ReplacingFile(item.Filename, item.Comment, item.Size, item.Attributes, item.LastModified, item.LastAccessed, item.Created, destination,

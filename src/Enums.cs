@@ -22,6 +22,7 @@ namespace LanriNix
 
     public enum xcdContentsFormat
     {
+        xcfCollection = 0
     }
 
     public enum xcdCurrentOperation
@@ -29,7 +30,11 @@ namespace LanriNix
         xcoIdle = 0,
         xcoZipping = 1,
         xcoUnzipping = 2,
-        xcoListing = 3
+        xcoListing = 3,
+        xcoPreviewing = 4,
+        xcoRemoving = 5,
+        xcoTesting = 6,
+        xcoConverting = 7
     }
 
     public enum xcdDiskSpanning
@@ -44,7 +49,8 @@ namespace LanriNix
         xerZipFileNotFound = 3,
         xerNotAZipFile = 4,
         xerInvalidPassword = 5,
-        xerFileError = 6
+        xerFileError = 6,
+        xerDamagedArchive = 7
     }
 
     public enum xcdEvents
@@ -75,18 +81,32 @@ namespace LanriNix
 
     public enum xcdSfxButtons
     {
+        xsbOk = 0,
+        xsbCancel = 1,
+        xsbYes = 2,
+        xsbNo = 3,
+        xsbBrowse = 4
     }
 
     public enum xcdSfxExistingFileBehavior
     {
+        xebAsk = 0,
+        xebOverwrite = 2
     }
 
     public enum xcdSfxMessages
     {
+        xsmIntroduction = 0,
+        xsmSuccess = 1,
+        xsmFail = 2,
+        xsmConfirmOverwrite = 3
     }
 
     public enum xcdSfxStrings
     {
+        xssTitle = 0,
+        xssUnzipTo = 1,
+        xssPassword = 2
     }
 
     public enum xcdSkippingReason
@@ -115,6 +135,9 @@ namespace LanriNix
 
     public enum xcdValueType
     {
+        xvtError = 0,
+        xvtWarning = 1,
+        xvtSkippingReason = 2
     }
 
     public enum xcdWarning

@@ -43,7 +43,7 @@ namespace LanriNix.Stubs
                 }
                 catch (SharpZipBaseException)
                 {
-                    result = xcdError.xerNotAZipFile;
+                    result = xcdError.xerDamagedArchive;
                 }
                 catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                 {
@@ -229,11 +229,11 @@ namespace LanriNix.Stubs
         }
 
         /// <summary>
-        /// Writes a new archive to a file beside the target through <paramref name="write"/>, and
-        /// puts it in the target's place when that returns success; the archive comment goes
-        /// through ZipComment first.
+        /// Writes a new archive, after the bytes of <paramref name="prefix"/> when it names a file,
+        /// to a file beside the target through <paramref name="write"/>, and puts it in the
+        /// target's place when that returns success.
         /// </summary>
-        private xcdError WriteArchive(string target, string comment, Func<ZipOutputStream, xcdError> write)
+        private xcdError WriteArchive(string target, string prefix, Func<ZipOutputStream, xcdError> write)
         {
             string temporary = target + ".tmp";
             try
@@ -244,9 +244,9 @@ namespace LanriNix.Stubs
                     xcdError result = write(output);
                     if (result != xcdError.xerSuccess)
                         return result;
-                    Raise(s => s.ZipComment(ref comment));
-                    output.SetComment(comment);
                 }
+                if (!string.IsNullOrEmpty(prefix))
+                    File.WriteAllBytes(temporary, File.ReadAllBytes(prefix).Concat(File.ReadAllBytes(temporary)).ToArray());
                 File.Move(temporary, target, true);
                 return xcdError.xerSuccess;
             }
@@ -256,17 +256,64 @@ namespace LanriNix.Stubs
             }
         }
 
+        /// <summary>Opens an archive that exists and that SharpZipLib can read.</summary>
+        private static xcdError Open(string path, out ZipFile archive)
+        {
+            archive = null;
+            if (!File.Exists(path))
+                return xcdError.xerZipFileNotFound;
+            try
+            {
+                archive = new ZipFile(path);
+                return xcdError.xerSuccess;
+            }
+            catch (ZipException)
+            {
+                return xcdError.xerNotAZipFile;
+            }
+        }
+
+        /// <summary>Runs work on ZipFilename once it is open, or gives the reason it can't be opened.</summary>
+        private xcdError WithArchive(Func<ZipFile, xcdError> work)
+        {
+            xcdError opened = Open(ZipFilename, out ZipFile archive);
+            if (opened != xcdError.xerSuccess)
+                return opened;
+            using (archive)
+                return work(archive);
+        }
+
+        /// <summary>Counts a file in the totals, as processed or as skipped.</summary>
+        private static void Count(Totals totals, XceedZipItem item, bool processed)
+        {
+            totals.FilesTotal++;
+            totals.BytesTotal += item.Size;
+            if (processed)
+            {
+                totals.FilesProcessed++;
+                totals.BytesProcessed += item.Size;
+                totals.BytesOutput += item.CompressedSize;
+            }
+            else
+            {
+                totals.FilesSkipped++;
+                totals.BytesSkipped += item.Size;
+            }
+        }
+
         private xcdError Zip(Totals totals)
         {
             List<(string Path, XceedZipItem Item)> files = SelectFiles();
             totals.FilesTotal = files.Count;
             totals.BytesTotal = files.Sum(file => file.Item.Size);
-            ZipFile existing = File.Exists(ZipFilename) ? new ZipFile(ZipFilename) : null;
+            ZipFile existing = null;
+            if (File.Exists(ZipFilename) && Open(ZipFilename, out existing) != xcdError.xerSuccess)
+                return xcdError.xerNotAZipFile;
             var zipped = new List<(string Path, XceedZipItem Item)>();
             var written = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             try
             {
-                xcdError result = WriteArchive(ZipFilename, existing?.ZipFileComment ?? "", output =>
+                xcdError result = WriteArchive(ZipFilename, null, output =>
                 {
                     foreach ((string path, XceedZipItem item) in files)
                     {
@@ -330,6 +377,9 @@ namespace LanriNix.Stubs
                             return xcdError.xerInvalidPassword;
                         WriteEntry(output, Describe(entry), data, EncryptionPassword);
                     }
+                    string comment = existing?.ZipFileComment ?? "";
+                    Raise(s => s.ZipComment(ref comment));
+                    output.SetComment(comment);
                     existing?.Close();
                     return xcdError.xerSuccess;
                 });
@@ -363,9 +413,7 @@ namespace LanriNix.Stubs
 
         private xcdError Unzip(Totals totals)
         {
-            if (!File.Exists(ZipFilename))
-                return xcdError.xerZipFileNotFound;
-            using (var archive = new ZipFile(ZipFilename))
+            return WithArchive(archive =>
             {
                 foreach (ZipEntry entry in SelectEntries(archive, totals))
                 {
@@ -414,8 +462,8 @@ namespace LanriNix.Stubs
                     }
                     Processed(totals, item.Filename, item.Size, item.CompressedSize);
                 }
-            }
-            return totals.FilesProcessed == 0 ? xcdError.xerNothingToDo : xcdError.xerSuccess;
+                return totals.FilesProcessed == 0 ? xcdError.xerNothingToDo : xcdError.xerSuccess;
+            });
         }
 
         /// <summary>Why an entry bound for the disk is skipped: SkipIf* settings, or ReplacingFile declining to replace a file.</summary>
@@ -436,33 +484,19 @@ namespace LanriNix.Stubs
 
         private xcdError List(Totals totals)
         {
-            if (!File.Exists(ZipFilename))
-                return xcdError.xerZipFileNotFound;
-            using (var archive = new ZipFile(ZipFilename))
+            return WithArchive(archive =>
             {
                 foreach (ZipEntry entry in archive)
                 {
                     if (Abort)
                         return xcdError.xerAborted;
                     XceedZipItem i = Describe(entry);
-                    totals.FilesTotal++;
-                    totals.BytesTotal += i.Size;
-                    if (i.Excluded)
-                    {
-                        totals.FilesSkipped++;
-                        totals.BytesSkipped += i.Size;
-                    }
-                    else
-                    {
-                        totals.FilesProcessed++;
-                        totals.BytesProcessed += i.Size;
-                        totals.BytesOutput += i.CompressedSize;
-                    }
+                    Count(totals, i, !i.Excluded);
                     Raise(s => s.ListingFile(i.Filename, i.Comment, i.Size, i.CompressedSize, i.CompressionRatio, i.Attributes, i.Crc, i.LastModified,
                         i.LastAccessed, i.Created, i.Method, i.Encrypted, i.DiskNumber, i.Excluded, i.Reason));
                 }
-            }
-            return xcdError.xerSuccess;
+                return xcdError.xerSuccess;
+            });
         }
     }
 }

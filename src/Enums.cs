@@ -4,6 +4,8 @@ namespace LanriNix
 
     public enum xcdCompressionError
     {
+        xceSuccess = 0,
+        xceDataError = 1
     }
 
     public enum xcdCompressionLevel

@@ -34,6 +34,8 @@ namespace LanriNix.Stubs
             [xcdSkippingReason.xsrNotExisting] = "The file does not exist yet and SkipIfNotExisting is set.",
             [xcdSkippingReason.xsrOlderDate] = "The file is older than the one it would replace.",
             [xcdSkippingReason.xsrInvalidPassword] = "The file could not be decrypted with the password given.",
+            [xcdCompressionError.xceSuccess] = "The data was processed successfully.",
+            [xcdCompressionError.xceDataError] = "The data is not a complete deflate stream.",
         };
 
         /// <summary>The text for a value of the given enum, or one that says the value is unknown.</summary>

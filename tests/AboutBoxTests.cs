@@ -31,5 +31,13 @@ namespace LanriNix.Tests
             Assert.Contains("stand-in", line);
             Assert.Single(line.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
+
+        [Fact]
+        public void TheCompressionComponentsAboutBoxWritesOneLineNamingTheStandIn()
+        {
+            string line = Written(new XceedCompressionStandIn().AboutBox);
+            Assert.Contains("stand-in", line);
+            Assert.Single(line.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        }
     }
 }

@@ -178,7 +178,7 @@ namespace LanriNix.Tests
         }
 
         [Fact]
-        public void GetErrorDescriptionHasATextForEveryValueAndSaysWhenOneIsUnknown()
+        public void GetErrorDescriptionHasATextForEveryValueOfBothComponentsAndSaysWhenOneIsUnknown()
         {
             using var s = new Scratch();
             var types = new Dictionary<xcdValueType, Type>
@@ -189,14 +189,20 @@ namespace LanriNix.Tests
                 foreach (int value in Enum.GetValues(type.Value))
                     Assert.DoesNotContain("Unknown", s.Zip.GetErrorDescription(type.Key, value));
             Assert.Equal("Unknown value 999.", s.Zip.GetErrorDescription(xcdValueType.xvtError, 999));
+
+            XceedCompression compression = new XceedCompressionStandIn();
+            foreach (int value in Enum.GetValues(typeof(xcdCompressionError)))
+                Assert.DoesNotContain("Unknown", compression.GetErrorDescription(value));
+            Assert.Equal("Unknown value 99.", compression.GetErrorDescription(99));
         }
 
         [Fact]
-        public void LicenseRefusesEveryKey()
+        public void BothComponentsRefuseEveryLicenceKey()
         {
             using var s = new Scratch();
             Assert.False(s.Zip.License("any key"));
             Assert.False(s.Zip.License(""));
+            Assert.False(new XceedCompressionStandIn().License("any key"));
         }
 
         [Fact]

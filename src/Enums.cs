@@ -11,9 +11,7 @@ namespace LanriNix
     public enum xcdCompressionLevel
     {
         xclNone = 0,
-        xclLow = 1,
-        xclMedium = 6,
-        xclHigh = 9
+        xclMedium = 6
     }
 
     public enum xcdCompressionMethod

@@ -45,7 +45,7 @@ namespace LanriNix.Stubs
         public string SfxBinaryModule { get; set; } = "";
         public string SfxDefaultPassword { get; set; } = "";
         public string SfxDefaultUnzipToFolder { get; set; } = "";
-        public xcdSfxExistingFileBehavior SfxExistingFileBehavior { get; set; }
+        public xcdSfxExistingFileBehavior SfxExistingFileBehavior { get; set; } = xcdSfxExistingFileBehavior.xebAsk;
         public string SfxReadmeFile { get; set; } = "";
         public string SfxExecuteAfter { get; set; } = "";
         public bool SfxInstallMode { get; set; }

@@ -50,6 +50,8 @@ namespace LanriNix.Tests
             Assert.True(packed.Length < data.Length / 2);
             Assert.Equal(data, unpacked);
             Assert.Equal(packed, Compress(component, data, 333).Item2);
+            component.CompressionLevel = xcdCompressionLevel.xclNone;
+            Assert.True(Compress(component, data, 1000).Item2.Length > data.Length);
         }
 
         [Fact]

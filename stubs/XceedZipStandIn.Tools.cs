@@ -9,7 +9,6 @@ namespace LanriNix.Stubs
     using System.IO;
     using System.Linq;
     using ICSharpCode.SharpZipLib.Zip;
-    using ICSharpCode.SharpZipLib.Zip.Compression;
 
     public sealed partial class XceedZipStandIn
     {
@@ -41,18 +40,12 @@ namespace LanriNix.Stubs
             return totals.FilesTotal == 0 ? xcdError.xerNothingToDo : xcdError.xerSuccess;
         }
 
-        /// <summary>The bytes that data would take once compressed with the current settings, found in memory.</summary>
+        /// <summary>The bytes that data would take once compressed with the current settings, found in memory by the compression stand-in.</summary>
         private int CompressedSize(byte[] data)
         {
-            if (CompressionMethod == xcdCompressionMethod.xcmStored)
-                return data.Length;
-            var deflater = new Deflater((int)CompressionLevel, true);
-            deflater.SetInput(data);
-            deflater.Finish();
-            var buffer = new byte[4096];
-            while (!deflater.IsFinished)
-                deflater.Deflate(buffer);
-            return (int)deflater.TotalOut;
+            object source = data;
+            new XceedCompressionStandIn { CompressionLevel = CompressionLevel, CompressionMethod = CompressionMethod }.Compress(ref source, out object compressed, true);
+            return ((byte[])compressed).Length;
         }
 
         /// <summary>Entries that a mask of FilesToProcess names and none of FilesToExclude; none when FilesToProcess is empty.</summary>

@@ -11,7 +11,7 @@ namespace LanriNix.Stubs
     using ICSharpCode.SharpZipLib;
     using ICSharpCode.SharpZipLib.Zip.Compression;
 
-    public sealed class XceedCompressionStandIn : XceedCompression, IXceedCompression__0402
+    public sealed class XceedCompressionStandIn : XceedCompression, IXceedCompression__0400, IXceedCompression__0401, IXceedCompression__0402
     {
         private Deflater deflater;
         private Inflater inflater;

@@ -18,7 +18,7 @@ namespace LanriNix.Stubs
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    public sealed partial class XceedZipStandIn : XceedZip, IXceedZip__0403, IConnectionPointContainer, IDisposable
+    public sealed partial class XceedZipStandIn : XceedZip, IXceedZip__0400, IXceedZip__0401, IXceedZip__0402, IXceedZip__0403, IConnectionPointContainer, IDisposable
     {
         private readonly ConnectionPoint connectionPoint = new ConnectionPoint();
         private _IXceedZipEvents_Event provider;

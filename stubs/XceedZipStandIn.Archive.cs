@@ -86,14 +86,15 @@ namespace LanriNix.Stubs
         }
 
         /// <summary>
-        /// The files under BasePath that a mask of FilesToProcess names, by path, each described
-        /// as its entry would be, with the reason the other settings leave it out; a mask that
-        /// matches nothing raises Warning.
+        /// The files under BasePath that a mask of FilesToProcess names, by path, but for the archive
+        /// itself, each described as its entry would be, with the reason the other settings leave it
+        /// out; a mask that matches nothing raises Warning.
         /// </summary>
         private List<(string Path, XceedZipItem Item)> SelectFiles()
         {
             string basePath = string.IsNullOrEmpty(BasePath) ? Directory.GetCurrentDirectory() : BasePath;
             var seen = new HashSet<string>();
+            string archive = string.IsNullOrEmpty(ZipFilename) ? null : Path.GetFullPath(ZipFilename);
             var files = new List<(string, XceedZipItem)>();
             foreach (string mask in Lines(FilesToProcess))
             {
@@ -104,7 +105,7 @@ namespace LanriNix.Stubs
                     : new string[0];
                 if (found.Length == 0)
                     Raise(s => s.Warning(mask, xcdWarning.xwnFilespecNotMatched));
-                foreach (string file in found.Order(StringComparer.Ordinal).Where(seen.Add))
+                foreach (string file in found.Order(StringComparer.Ordinal).Where(file => Path.GetFullPath(file) != archive).Where(seen.Add))
                 {
                     var info = new FileInfo(file);
                     string relative = Path.GetRelativePath(basePath, file).Replace(Path.DirectorySeparatorChar, '/');
@@ -112,7 +113,7 @@ namespace LanriNix.Stubs
                     {
                         Filename = PreservePaths ? relative : info.Name, Comment = "", Size = (int)info.Length, Attributes = (xcdFileAttributes)info.Attributes,
                         LastModified = info.LastWriteTime, LastAccessed = info.LastAccessTime, Created = info.CreationTime,
-                        Method = CompressionMethod, Encrypted = EncryptionPassword != ""
+                        Method = CompressionMethod, Encrypted = !string.IsNullOrEmpty(EncryptionPassword)
                     };
                     item.Reason = FileReason(item, relative);
                     item.Excluded = item.Reason != xcdSkippingReason.xsrNone;
@@ -341,7 +342,7 @@ namespace LanriNix.Stubs
                         var item = new XceedZipItem
                         {
                             Filename = "", Comment = "", Attributes = xcdFileAttributes.xfaArchive, LastModified = now, LastAccessed = now, Created = now,
-                            Method = CompressionMethod, Encrypted = EncryptionPassword != ""
+                            Method = CompressionMethod, Encrypted = !string.IsNullOrEmpty(EncryptionPassword)
                         };
                         string password = EncryptionPassword;
                         int userTag = tag;

@@ -93,7 +93,7 @@ namespace LanriNix.Stubs
 
         public bool SfxSaveConfig(string sConfigFilename)
         {
-            Dictionary<string, string> settings = SfxProperties().ToDictionary(property => property.Name, property => property.GetValue(this).ToString());
+            Dictionary<string, string> settings = SfxProperties().ToDictionary(property => property.Name, property => System.Convert.ToString(property.GetValue(this), CultureInfo.InvariantCulture));
             foreach (KeyValuePair<object, string> text in sfxTexts)
                 settings[text.Key.GetType().Name + "." + text.Key] = text.Value;
             try

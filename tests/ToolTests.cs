@@ -162,6 +162,7 @@ namespace LanriNix.Tests
             foreach (PropertyInfo property in settings.Where(property => property.GetIndexParameters().Length == 0))
                 property.SetValue(s.StandIn, property.PropertyType == typeof(string) ? property.Name + "\r\nvalue"
                     : property.PropertyType == typeof(bool) ? true : xcdSfxExistingFileBehavior.xebOverwrite);
+            s.StandIn.SfxReadmeFile = null;
             s.StandIn[xcdSfxButtons.xsbNo] = "Nope";
             s.StandIn.set_SfxMessages(xcdSfxMessages.xsmFail, "Failed");
             s.StandIn.set_SfxStrings(xcdSfxStrings.xssPassword, "Secret:");
@@ -171,7 +172,7 @@ namespace LanriNix.Tests
             Assert.True(loaded.SfxLoadConfig(s.Path("sfx.json")));
 
             foreach (PropertyInfo property in settings.Where(property => property.GetIndexParameters().Length == 0))
-                Assert.Equal(property.GetValue(s.StandIn), property.GetValue(loaded));
+                Assert.Equal(property.GetValue(s.StandIn) ?? "", property.GetValue(loaded));
             Assert.Equal(("Nope", "Failed", "Secret:"), (loaded[xcdSfxButtons.xsbNo], loaded.get_SfxMessages(xcdSfxMessages.xsmFail), loaded.get_SfxStrings(xcdSfxStrings.xssPassword)));
             Assert.False(loaded.SfxLoadConfig(s.Path("missing.json")));
             Assert.False(loaded.SfxLoadConfig(s.Write("garbage.json", "not a config")));

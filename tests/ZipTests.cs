@@ -55,10 +55,12 @@ namespace LanriNix.Tests
             s.Write("in/big.txt", new string('x', 100));
             s.StandIn.FilesToProcess = "*.txt";
             s.StandIn.MaxSizeToProcess = 50;
+            s.StandIn.EncryptionPassword = null;
             s.Zip.ZipPreprocessingFile += (ref string name, ref string comment, string source, int size, ref xcdFileAttributes attributes, ref DateTime modified,
                 ref DateTime accessed, ref DateTime created, ref xcdCompressionMethod method, ref bool encrypted, ref string password, ref bool excluded,
                 xcdSkippingReason reason, bool existing) =>
             {
+                Assert.False(encrypted);
                 if (name == "keep.txt")
                 {
                     name = "renamed.txt";
@@ -166,8 +168,9 @@ namespace LanriNix.Tests
         public void DeleteZippedFilesDeletesEachSourceUnlessAHandlerKeepsIt()
         {
             using var s = new Scratch();
+            s.StandIn.ZipFilename = s.Path("in/archive.zip");
             string keep = s.Write("in/keep.txt", "k"), delete = s.Write("in/delete.txt", "d");
-            s.StandIn.FilesToProcess = "*.txt";
+            s.StandIn.FilesToProcess = "*";
             s.StandIn.DeleteZippedFiles = true;
             s.Zip.DeletingFile += (string name, int size, xcdFileAttributes attributes, DateTime modified, DateTime accessed, DateTime created, ref bool doNotDelete) =>
                 doNotDelete = name == keep;
@@ -176,7 +179,10 @@ namespace LanriNix.Tests
 
             Assert.True(File.Exists(keep));
             Assert.False(File.Exists(delete));
-            Assert.Equal(2, s.Entries().Count);
+            Assert.Equal(2, s.Entries("in/archive.zip").Count);
+            // Updating it, the archive among the selected files is neither taken into itself nor deleted.
+            Assert.Equal(xcdError.xerSuccess, s.Zip.Zip());
+            Assert.Equal(new[] { "delete.txt", "keep.txt" }, new SortedSet<string>(s.Entries("in/archive.zip").Keys));
         }
 
         [Fact]

@@ -3,7 +3,7 @@
 namespace LanriNix
 {
     [System.Runtime.InteropServices.Guid("4D07FC10-F931-11CE-B001-00AA006884E5")]
-    [System.Runtime.InteropServices.InterfaceType((short)1)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ICategorizeProperties
     {
@@ -15,7 +15,7 @@ namespace LanriNix
 
 	
     [System.Runtime.InteropServices.Guid("77243A10-00F3-11D5-802D-0060082AE372")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IXceedCompression
     {
@@ -36,13 +36,13 @@ namespace LanriNix
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetErrorDescription([System.Runtime.InteropServices.In()] int lValue);
         [System.Runtime.InteropServices.DispId(-552)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AboutBox();
     }
 	
     [System.Runtime.InteropServices.Guid("4C836511-BB70-11D2-A5A7-00105A9C91C6")]
-    [System.Runtime.InteropServices.TypeLibType((short)4176)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IXceedCompression__0400 : IXceedCompression
     {
@@ -87,17 +87,17 @@ namespace LanriNix
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         new string GetErrorDescription([System.Runtime.InteropServices.In()] int lValue);
         [System.Runtime.InteropServices.DispId(-552)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void AboutBox();
         [System.Runtime.InteropServices.DispId(102)]
         xcdCompressionMethod CompressionMethod
         {
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
@@ -106,7 +106,7 @@ namespace LanriNix
     }
 	
     [System.Runtime.InteropServices.Guid("05D56700-EB90-11D2-A5CD-00105A9C91C6")]
-    [System.Runtime.InteropServices.TypeLibType((short)4176)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IXceedCompression__0401 : IXceedCompression
     {
@@ -151,17 +151,17 @@ namespace LanriNix
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         new string GetErrorDescription([System.Runtime.InteropServices.In()] int lValue);
         [System.Runtime.InteropServices.DispId(-552)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void AboutBox();
         [System.Runtime.InteropServices.DispId(102)]
         xcdCompressionMethod CompressionMethod
         {
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
@@ -170,7 +170,7 @@ namespace LanriNix
     }
 	
     [System.Runtime.InteropServices.Guid("99C11080-CD22-11D4-BFFA-0060082AE372")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IXceedCompression__0402 : IXceedCompression
     {
@@ -215,17 +215,17 @@ namespace LanriNix
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         new string GetErrorDescription([System.Runtime.InteropServices.In()] int lValue);
         [System.Runtime.InteropServices.DispId(-552)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void AboutBox();
         [System.Runtime.InteropServices.DispId(102)]
         xcdCompressionMethod CompressionMethod
         {
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.TypeLibFunc((short)0x400)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispId(102)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]

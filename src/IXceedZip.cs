@@ -5,25 +5,25 @@ namespace LanriNix
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, TypeLibType(4160), Guid("07189400-00F2-11D5-802D-0060082AE372")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("07189400-00F2-11D5-802D-0060082AE372")]
 	public interface IXceedZip
 	{
 		[DispId(503)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[TypeLibFunc(0x400)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		string get_SfxMessages([In] xcdSfxMessages xIndex);
-		[TypeLibFunc(0x400)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[DispId(503)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void set_SfxMessages([In] xcdSfxMessages xIndex, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(0x400)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(504)]
 		string get_SfxStrings([In] xcdSfxStrings xIndex);
 		[DispId(504)]
-		[TypeLibFunc(0x400)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void set_SfxStrings([In] xcdSfxStrings xIndex, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -53,7 +53,7 @@ namespace LanriNix
 		[DispId(0xc1e)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		xcdError GetZipFileInformation(out int lNbFiles, out int lCompressedSize, out int lUncompressedSize, out short nCompressionRatio, out bool bSpanned);
-		[DispId(-552), TypeLibFunc(0x40)]
+		[DispId(-552), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void AboutBox();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -115,10 +115,10 @@ namespace LanriNix
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		xcdError GetZipContentsEx([In, Out, MarshalAs(UnmanagedType.Struct)] ref object xContents, [In] xcdContentsFormat xFormat);
 	}
-	[ComImport, Guid("31C2DDD2-B692-11D4-BFE3-0060082AE372"), TypeLibType(0x1040)]
+	[ComImport, Guid("31C2DDD2-B692-11D4-BFE3-0060082AE372"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IXceedZipItems : IEnumerable
 	{
-		[TypeLibFunc(0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

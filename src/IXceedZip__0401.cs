@@ -7,7 +7,7 @@ namespace LanriNix
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("A0CECD40-EB84-11D2-A5CD-00105A9C91C6")]
     [ComImport()]
     public interface IXceedZip__0401 : LanriNix.IXceedZip
@@ -19,11 +19,11 @@ namespace LanriNix
         bool Abort
         {
             [DispId(2900)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(2900)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -311,7 +311,7 @@ namespace LanriNix
         LanriNix.xcdCurrentOperation CurrentOperation
         {
             [DispId(2901)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -383,11 +383,11 @@ namespace LanriNix
         string this[[In()] LanriNix.xcdSfxButtons xIndex]
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(502)]
             get;
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(502)]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -395,27 +395,27 @@ namespace LanriNix
             set;
         }
 
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(503)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         string get_SfxMessages([In()] LanriNix.xcdSfxMessages xIndex);
         
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(503)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_SfxMessages([In()] LanriNix.xcdSfxMessages xIndex, [In()] [MarshalAs(UnmanagedType.BStr)] string pVal);
         
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(504)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         string get_SfxStrings([In()] LanriNix.xcdSfxStrings xIndex);
         
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(504)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -599,7 +599,7 @@ namespace LanriNix
             out bool bSpanned);
         
         [DispId(-552)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();
 
@@ -668,11 +668,11 @@ namespace LanriNix
         {
             [DispId(517)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(517)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In()]
@@ -684,11 +684,11 @@ namespace LanriNix
         {
             [DispId(518)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(518)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In()]
@@ -700,11 +700,11 @@ namespace LanriNix
         {
             [DispId(519)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(519)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In()]
@@ -715,11 +715,11 @@ namespace LanriNix
         bool DeleteZippedFiles
         {
             [DispId(405)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(405)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -729,11 +729,11 @@ namespace LanriNix
         int FirstDiskFreeSpace
         {
             [DispId(105)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(105)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -743,11 +743,11 @@ namespace LanriNix
         int MinDiskFreeSpace
         {
             [DispId(106)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(106)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -757,11 +757,11 @@ namespace LanriNix
         LanriNix.xcdEvents EventsToTrigger
         {
             [DispId(312)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(312)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -795,11 +795,11 @@ namespace LanriNix
         {
             [DispId(406)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [DispId(406)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In()]
             set;
         }

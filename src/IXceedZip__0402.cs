@@ -4,11 +4,11 @@ namespace LanriNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("31C2DDD0-B692-11D4-BFE3-0060082AE372"), TypeLibType((short) 4176)]
+    [ComImport, Guid("31C2DDD0-B692-11D4-BFE3-0060082AE372"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXceedZip__0402 : IXceedZip
     {
         [DispId(0xb54)]
-        bool Abort { [DispId(0xb54), TypeLibFunc((short) 0x400)] get; [param: In] [DispId(0xb54), TypeLibFunc((short) 0x400)] set; }
+        bool Abort { [DispId(0xb54), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In] [DispId(0xb54), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
         [DispId(200)]
         string BasePath { [return: MarshalAs(UnmanagedType.BStr)] [DispId(200)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(200)] set; }
         [DispId(400)]
@@ -54,7 +54,7 @@ namespace LanriNix
         [DispId(100)]
         string ZipFilename { [return: MarshalAs(UnmanagedType.BStr)] [DispId(100)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(100)] set; }
         [DispId(0xb55)]
-        xcdCurrentOperation CurrentOperation { [DispId(0xb55), TypeLibFunc((short) 0x400)] get; }
+        xcdCurrentOperation CurrentOperation { [DispId(0xb55), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
         [DispId(0x66)]
         xcdDiskSpanning SpanMultipleDisks { [DispId(0x66)] get; [param: In] [DispId(0x66)] set; }
         [DispId(0x191)]
@@ -66,16 +66,16 @@ namespace LanriNix
         [DispId(0x1f5)]
         string SfxBinaryModule { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x1f5)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x1f5)] set; }
         [DispId(0x1f6), IndexerName("SfxButtons")]
-        string this[[In] xcdSfxButtons xIndex] { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x1f6), TypeLibFunc((short) 0x400)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x1f6), TypeLibFunc((short) 0x400)] set; }
-        [TypeLibFunc((short) 0x400), DispId(0x1f7)]
+        string this[[In] xcdSfxButtons xIndex] { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x1f6), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x1f6), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1f7)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_SfxMessages([In] xcdSfxMessages xIndex);
-        [TypeLibFunc((short) 0x400), DispId(0x1f7)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1f7)]
         void set_SfxMessages([In] xcdSfxMessages xIndex, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc((short) 0x400), DispId(0x1f8)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1f8)]
         string get_SfxStrings([In] xcdSfxStrings xIndex);
-        [TypeLibFunc((short) 0x400), DispId(0x1f8)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1f8)]
         void set_SfxStrings([In] xcdSfxStrings xIndex, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
         [DispId(0x1f9)]
         string SfxDefaultPassword { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x1f9)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x1f9)] set; }
@@ -115,7 +115,7 @@ namespace LanriNix
         xcdError TestZipFile([In] bool bCheckCompressedData = true);
         [DispId(0xc1e)]
         xcdError GetZipFileInformation(out int lNbFiles, out int lCompressedSize, out int lUncompressedSize, out short nCompressionRatio, out bool bSpanned);
-        [DispId(-552), TypeLibFunc((short) 0x40)]
+        [DispId(-552), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AboutBox();
         [DispId(0xc80)]
         void SfxAddProgramGroupItem([In, MarshalAs(UnmanagedType.BStr)] string sApplication, [In, MarshalAs(UnmanagedType.BStr)] string sDescription);
@@ -147,19 +147,19 @@ namespace LanriNix
         [DispId(0xc23)]
         xcdError GetZipContents([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object xContents, [In] xcdContentsFormat xFormat);
         [DispId(0x205)]
-        string SfxFilesToCopy { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 0x400), DispId(0x205)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 0x400), DispId(0x205)] set; }
+        string SfxFilesToCopy { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x205)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x205)] set; }
         [DispId(0x206)]
-        string SfxFilesToRegister { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x206), TypeLibFunc((short) 0x400)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 0x400), DispId(0x206)] set; }
+        string SfxFilesToRegister { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x206), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x206)] set; }
         [DispId(0x207)]
-        string SfxRegistryKeys { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x207), TypeLibFunc((short) 0x400)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short) 0x400), DispId(0x207)] set; }
+        string SfxRegistryKeys { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x207), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x207)] set; }
         [DispId(0x195)]
-        bool DeleteZippedFiles { [DispId(0x195), TypeLibFunc((short) 0x400)] get; [param: In] [TypeLibFunc((short) 0x400), DispId(0x195)] set; }
+        bool DeleteZippedFiles { [DispId(0x195), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x195)] set; }
         [DispId(0x69)]
-        int FirstDiskFreeSpace { [DispId(0x69), TypeLibFunc((short) 0x400)] get; [param: In] [TypeLibFunc((short) 0x400), DispId(0x69)] set; }
+        int FirstDiskFreeSpace { [DispId(0x69), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x69)] set; }
         [DispId(0x6a)]
-        int MinDiskFreeSpace { [DispId(0x6a), TypeLibFunc((short) 0x400)] get; [param: In] [DispId(0x6a), TypeLibFunc((short) 0x400)] set; }
+        int MinDiskFreeSpace { [DispId(0x6a), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In] [DispId(0x6a), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
         [DispId(0x138)]
-        xcdEvents EventsToTrigger { [TypeLibFunc((short) 0x400), DispId(0x138)] get; [param: In] [TypeLibFunc((short) 0x400), DispId(0x138)] set; }
+        xcdEvents EventsToTrigger { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x138)] get; [param: In] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x138)] set; }
         [DispId(0xc89)]
         void SfxAddExecuteAfter([In, MarshalAs(UnmanagedType.BStr)] string sApplication, [In, MarshalAs(UnmanagedType.BStr)] string sParameters);
         [DispId(0xc8a)]
@@ -171,6 +171,6 @@ namespace LanriNix
         [DispId(0xc24)]
         xcdError GetZipContentsEx([In, Out, MarshalAs(UnmanagedType.Struct)] ref object xContents, [In] xcdContentsFormat xFormat);
         [DispId(0x196)]
-        xcdCompressionMethod CompressionMethod { [DispId(0x196), TypeLibFunc((short) 0x400)] get; [param: In] [DispId(0x196), TypeLibFunc((short) 0x400)] set; }
+        xcdCompressionMethod CompressionMethod { [DispId(0x196), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In] [DispId(0x196), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
     }
 }

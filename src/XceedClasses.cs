@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace LanriNix
 {
-    [ComImport, TypeLibType((short)6)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed)]
     [Guid("4C836512-BB70-11D2-A5A7-00105A9C91C6")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class XceedCompressionClass : IXceedCompression, XceedCompression
     {
         [DispId(3000)]
@@ -19,7 +19,7 @@ namespace LanriNix
         [DispId(5999)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool License([In, MarshalAs(UnmanagedType.BStr)] string sLicense);
-        [TypeLibFunc((short)0x40), DispId(-552)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
         [DispId(3002)]
@@ -54,21 +54,21 @@ namespace LanriNix
         public const string xmaNothing = "%0";
     }
     [ComImport, Guid("DB797690-40E0-11D2-9BD5-0060082AE372")]
-    [ClassInterface((short)0), ComSourceInterfaces("LanriNix._IXceedZipEvents\0\0"), TypeLibType((short)6)]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("LanriNix._IXceedZipEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed)]
     public class XceedZipClass : IXceedZip, XceedZip, _IXceedZipEvents_Event
     {
-        [DispId(503), TypeLibFunc((short)0x400), SpecialName]
+        [DispId(503), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_SfxMessages([In] xcdSfxMessages xIndex, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
-        [DispId(504), TypeLibFunc((short)0x400), SpecialName]
+        [DispId(504), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_SfxStrings([In] xcdSfxStrings xIndex);
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short)0x400)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(503)]
         public virtual extern string get_SfxMessages([In] xcdSfxMessages xIndex);
-        [DispId(504), TypeLibFunc((short)0x400), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(504), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_SfxStrings([In] xcdSfxStrings xIndex, [MarshalAs(UnmanagedType.BStr), In] string pVal);
         [DispId(3000)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -94,7 +94,7 @@ namespace LanriNix
         [DispId(3102)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern xcdError GetZipFileInformation(out int lNbFiles, out int lCompressedSize, out int lUncompressedSize, out short nCompressionRatio, out bool bSpanned);
-        [TypeLibFunc((short)0x40), DispId(-552)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
         [DispId(3200)]
@@ -169,10 +169,10 @@ namespace LanriNix
         public virtual extern event _IXceedZipEvents_DeletingFileEventHandler DeletingFile;
         public virtual extern event _IXceedZipEvents_ConvertPreprocessingFileEventHandler ConvertPreprocessingFile;
     }
-    [ComImport, Guid("AFA9FDF1-B99F-11D4-BFE7-0060082AE372"), ClassInterface((short)0)]
+    [ComImport, Guid("AFA9FDF1-B99F-11D4-BFE7-0060082AE372"), ClassInterface(ClassInterfaceType.None)]
     public class XceedZipItemsClass : IXceedZipItems, XceedZipItems, System.Collections.IEnumerable
     {
-        [TypeLibFunc((short)0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }

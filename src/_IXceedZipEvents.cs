@@ -4,7 +4,7 @@ namespace LanriNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1000), Guid("DB797691-40E0-11D2-9BD5-0060082AE372"), InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("DB797691-40E0-11D2-9BD5-0060082AE372"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface _IXceedZipEvents
     {

@@ -2,7 +2,7 @@ namespace LanriNix
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType((short) 0x10)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComEventInterface(typeof(_IXceedZipEvents), typeof(_IXceedZipEvents_EventProvider))]
     public interface _IXceedZipEvents_Event
     {

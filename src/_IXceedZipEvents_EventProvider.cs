@@ -48,7 +48,7 @@ namespace LanriNix
             // m_ConnectionPoint stays null, no list is created, and the exception passes out of
             // the add_ method after its finally block releases the lock.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // A new list is created only here, right after the connection point is stored. This
             // keeps m_ConnectionPoint and m_aEventSinkHelpers both non-null or both null, which
             // the null tests in add_ and remove_ rely on.
